@@ -1,0 +1,26 @@
+using System.IO;
+using System.Xml.Serialization;
+
+namespace NorreLia.Data.XML
+{
+    public static class XMLSerializer
+    {
+        /// <summary>
+        /// Extension on any object; a null argument throws at GetType.
+        /// </summary>
+        public static string Serialize(this object obj)
+        {
+            string retVal;
+            using (MemoryStream memoryStream = new MemoryStream())
+            {
+                // Serializes by the runtime type, so derived instances keep their own members.
+                XmlSerializer xml = new XmlSerializer(obj.GetType());
+                xml.Serialize(memoryStream, obj);
+                // Bytes are read out before the stream is disposed; GetString is an extension not
+                // shown here.
+                retVal = memoryStream.ToArray().GetString();
+            }
+            return retVal;
+        }
+    }
+}

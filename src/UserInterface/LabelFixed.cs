@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+
+using Autodesk.AutoCAD.ApplicationServices;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.EditorInput;
+using Autodesk.AutoCAD.Runtime;
+using Autodesk.AutoCAD.Windows;
+
+namespace NorreLia.UserInterface
+{
+   /// <summary>
+   /// Adds no members; all behaviour comes from LabelFixdOrNone.
+   /// </summary>
+   public class LabelFixed : LabelFixdOrNone
+    {
+    }
+    /// <summary>
+    /// Also empty; differs from LabelFixed only by type.
+    /// </summary>
+    public class LabelNone : LabelFixdOrNone
+    {
+
+    }
+}

@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+
+namespace NorreLia.UserInterface
+{
+    public class ToolPaletteUserControl : UserControl
+    {
+        private ToolPalette                      m_ToolPalette;
+
+        public ToolPaletteUserControl()
+        {
+        }
+
+        #region Public Properties
+
+        //---------------------------------------------------------------------------
+        public ToolPalette ToolPalette
+        {
+            get { return m_ToolPalette; }
+            // Only code in this assembly can assign the palette; until then the getter returns
+            // null.
+            internal set { m_ToolPalette = value; }
+        }
+    }
+}
+#endregion

@@ -1,0 +1,47 @@
+namespace NorreLia.UserInterface
+{
+    using System.ComponentModel;
+
+    public partial class Foo
+    {
+        public Foo()
+        {
+            // Global settings are created before Create(this) runs.
+            DllBurgerLibrary.Internal.Module.CreateGlobalSettings();
+
+            this.Create(this);
+        }
+
+        /// <summary>
+        /// DefaultValue does not assign "S"; it only tells the property grid which value is the
+        /// default, so the grid shows "S" unbolded and Reset returns to it.
+        /// </summary>
+        [Category("Drawing")]
+        [DisplayName("Color")]
+        [DefaultValue("S")]
+        public string Color { get; set; }
+
+
+        [Category("Drawing")]
+        [DisplayName("Layer")]
+        public string Layer { get; set; }
+
+    }
+
+    public partial class Goo
+    {
+        public Goo()
+        {
+            DllBurgerLibrary.Internal.Module.CreateGlobalSettings();
+
+
+            this.Create(this);
+        }
+
+
+        [Category("Drawing")]
+        [DisplayName("Color")]
+        [DefaultValue("S")]
+        public string Color { get; set; }
+    }
+}
