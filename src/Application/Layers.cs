@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using ACAD = Autodesk.AutoCAD.DatabaseServices;
-using SM = NorreLia.Symbology;
 
 namespace NorreLia.Application
 {

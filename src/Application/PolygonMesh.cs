@@ -1,7 +1,6 @@
 using NorreLia.Application; 
 using Autodesk.AutoCAD.DatabaseServices; 
 using Autodesk.AutoCAD.Geometry; 
-using NorreLia.Application.Entities;
 
 namespace NorreLia.Application
 {

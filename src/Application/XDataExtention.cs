@@ -6,9 +6,7 @@ namespace NorreLia.Application
     using System.Linq;
     using Autodesk.AutoCAD.DatabaseServices;
     using Autodesk.AutoCAD.Geometry;
-    using Exceptions;
     using NorreLia.Data;
-    using Specification.Data;
     using DatabaseServices = Autodesk.AutoCAD.DatabaseServices;
 
     /// <summary>

@@ -6,10 +6,6 @@ using System.ComponentModel;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using SpidWorkshop;
-using static NorreLia.UserInterface.Global_Variable;
-using static NorreLia.UserInterface.SpidAddonProcedure;
-using static NorreLia.UserInterface.Trigonometry;
 
 namespace NorreLia.UserInterface {
     /// <summary>

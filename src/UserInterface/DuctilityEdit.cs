@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using NorreLia.Wizard;
 using NorreLia.AppCommon;
 
 namespace NorreLia.UserInterface

@@ -1,8 +1,5 @@
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
-using NorreLia.Application.Drawing.Drawers.Table;
-using NorreLia.Common.AutoCAD.ExtensionMethods;
-using NorreLia.UI;
 using System.Runtime.CompilerServices;
 
 namespace NorreLia.Application.Miscellaneous.ConcreteVolume

@@ -1,0 +1,10 @@
+// Stand-in for a start-up call of the protection runtime: it does nothing.
+namespace Abv9LVGLme6DnuTi2C
+{
+    public static class Globals
+    {
+        public static void EarlyLoadGlobals()
+        {
+        }
+    }
+}
