@@ -28,6 +28,15 @@ namespace NorreLia.Application
 
         #region [ Methods ]
 
+        /// <summary>
+        /// Selects the objects of the active drawing that the filter matches.
+        /// </summary>
+        public static SelectionSet SelectAll(SelectionFilter filter)
+        {
+            PromptSelectionResult result = AutoCAD.Document.Refrence.Editor.SelectAll(filter.Refrence);
+            return new SelectionSet(result, result.Value);
+        }
+
         public DBObject[] ToArray()
         {
             // A null selection yields an empty array rather than an exception.

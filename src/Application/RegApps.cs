@@ -18,6 +18,14 @@ namespace NorreLia.Application
         }
 
         /// <summary>
+        /// The table of the given drawing.
+        /// </summary>
+
+        internal RegApps(Database database) : base(database)
+        {
+        }
+
+        /// <summary>
         /// RegApp
         /// </summary>
         /// <param name="name"></param>

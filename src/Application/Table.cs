@@ -4,6 +4,76 @@ using System.Drawing;
 
 namespace NorreLia.Application
 {
+    /// <summary>
+    /// A table laid out in rows and columns, each cell holding entities.
+    /// </summary>
+    public class Table
+    {
+        public readonly TableDefault Default;
+        /// <summary>
+        /// The widths of the columns, left to right.
+        /// </summary>
+        public readonly List<double> Columns = new List<double>();
+        public readonly TableRows Rows = new TableRows();
+        public readonly TableCells Cells = new TableCells();
+
+        public Table()
+        {
+            Default = new TableDefault(this);
+        }
+    }
+
+    /// <summary>
+    /// The rows of a table, top to bottom.
+    /// </summary>
+    public class TableRows : List<TableRow>
+    {
+        /// <summary>
+        /// Adds a row of the given height at the bottom.
+        /// </summary>
+        public TableRow Add(double height)
+        {
+            var row = new TableRow { Height = height };
+            Add(row);
+            return row;
+        }
+    }
+
+    public class TableRow
+    {
+        public double Height;
+        /// <summary>
+        /// A merged row is one cell across all columns.
+        /// </summary>
+        public bool Merged;
+
+        public void Merge()
+        {
+            Merged = true;
+        }
+    }
+
+    /// <summary>
+    /// The cells of a table by row and column; a cell is made the first time it is asked for.
+    /// </summary>
+    public class TableCells
+    {
+        private readonly Dictionary<System.Tuple<int, int>, Cell> cells = new Dictionary<System.Tuple<int, int>, Cell>();
+
+        public Cell this[int i, int j]
+        {
+            get
+            {
+                var key = System.Tuple.Create(i, j);
+                if (!cells.TryGetValue(key, out Cell cell))
+                {
+                    cells[key] = cell = new Cell(i, j);
+                }
+                return cell;
+            }
+        }
+    }
+
     public class Cell
     {
         public int i;

@@ -21,6 +21,8 @@ namespace NorreLia.Application
             Initialize(this);
         }
 
+        partial void Initialize(Utilities utilities);
+
         #endregion
         /// <summary>
         /// Retrieves a specified value

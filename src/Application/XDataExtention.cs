@@ -85,6 +85,9 @@ namespace NorreLia.Application
                     case double _:
                         value = new DatabaseServices.TypedValue(1040, (double)item);
                         break;
+                    case Point point:
+                        value = new DatabaseServices.TypedValue(1013, point.Refrence);
+                        break;
                     default:
                         value = new DatabaseServices.TypedValue(1000, item.ToString());
                         break;

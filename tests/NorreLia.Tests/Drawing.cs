@@ -1,4 +1,5 @@
 using Autodesk.AutoCAD.ApplicationServices;
+using AcadApplication = Autodesk.AutoCAD.ApplicationServices.Application;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -10,7 +11,7 @@ namespace NorreLia.Tests
     {
         public static Document Open()
         {
-            return Application.DocumentManager.MdiActiveDocument = Application.DocumentManager.Add(null);
+            return AcadApplication.DocumentManager.MdiActiveDocument = AcadApplication.DocumentManager.Add(null);
         }
     }
 }

@@ -22,6 +22,12 @@ namespace NorreLia.Application.Miscellaneous.ConcreteVolume
         private readonly double Height;
         #endregion
 
+        public Beam(Line path, double width, double height)
+        {
+            Path = path;
+            Width = width;
+            Height = height;
+        }
 
         #region 方法
         /// <summary>
@@ -51,7 +57,7 @@ namespace NorreLia.Application.Miscellaneous.ConcreteVolume
             Vector regionVector = polylinePlane.Normal;
             // The axis is the cross product of the section normal and the path vector; turning by
             // the angle between them makes the section square to the path.
-            Vector rotateVector = startPathVector * regionVector;
+            Vector rotateVector = regionVector * startPathVector;
             double angle2 = regionVector.AngleTo(startPathVector);
             tempRegion.Rotate(angle2, rotateVector);
 

@@ -8,6 +8,31 @@ namespace NorreLia.Application.Miscellaneous.ConcreteVolume
     {
         private readonly VolumeResult[] Results;
 
+        /// <summary>
+        /// Makes the table of the results: a title row, then one row per result.
+        /// </summary>
+        public ConcreteVolumeTable(VolumeResult[] results)
+        {
+            Results = results;
+            Generate();
+        }
+
+        /// <summary>
+        /// Adds one row per result: its name, count and volume.
+        /// </summary>
+        private void Load()
+        {
+            foreach (VolumeResult result in Results)
+            {
+                int row = Rows.Count;
+                Rows.Add(Default.Height);
+                string[] texts = { result.Name, result.Count.ToString(), result.Volume.ToString("0.###") };
+                for (int j = 0; j < texts.Length; j++)
+                {
+                    Cells[row, j].Value = new Text(texts[j]) { Height = Default.Height / 2, Color = Default.Colors.Text };
+                }
+            }
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Generate()

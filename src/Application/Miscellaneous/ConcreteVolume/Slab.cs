@@ -16,6 +16,11 @@ namespace NorreLia.Application.Miscellaneous.ConcreteVolume
         private readonly double Height;
         #endregion
 
+        public Slab(Polyline panel, double height)
+        {
+            Panel = panel;
+            Height = height;
+        }
 
         #region 方法
         /// <summary>
