@@ -17,6 +17,11 @@ namespace NorreLia.UserInterface
 		private Label lblMessage;
 		private GroupBoxWizard grb;
 
+		public BeamDetailingStrategies()
+		{
+			InitializeComponent();
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool OnChecked()
 		{

@@ -5,6 +5,11 @@ namespace NorreLia.UserInterface
 {
     internal class ColumnDetailing : WizardPage
     {
+        public ColumnDetailing()
+        {
+            InitializeComponent();
+        }
+
         public override string Next
         {
             get

@@ -50,6 +50,7 @@ namespace NorreLia.UserInterface
             this.rdo_EditColumnDraftingStylesYes.TabStop = true;
             this.rdo_EditColumnDraftingStylesYes.Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(12994);
             this.rdo_EditColumnDraftingStylesYes.UseVisualStyleBackColor = true;
+            this.rdo_EditColumnDraftingStylesYes.Click += new System.EventHandler(this.rdo_EditColumnDraftingStylesYes_Click);
             // 
             // lable1
             // 

@@ -8,6 +8,11 @@ namespace NorreLia.UserInterface
 
     internal partial class ColumnDetailingStyles : WizardPage
     {
+        public ColumnDetailingStyles()
+        {
+            InitializeComponent();
+        }
+
         public override bool OnChecked()
         {
             // AllowNull lets both buttons be unset, so block leaving the page until one is chosen.

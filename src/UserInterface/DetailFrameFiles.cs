@@ -9,6 +9,11 @@ namespace NorreLia.UserInterface
     internal class DetailFrameFiles : WizardPage
 
    {
+        public DetailFrameFiles()
+        {
+            InitializeComponent();
+        }
+
         public override string Next
         
         {

@@ -8,6 +8,11 @@ namespace NorreLia.UserInterface
 {
     partial class DuctilityEdit : WizardPage
     {
+        public DuctilityEdit()
+        {
+            InitializeComponent();
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool OnChecked()
         {
@@ -92,6 +97,7 @@ namespace NorreLia.UserInterface
             this.rdo_DuctilityEditYes.TabStop = true;
             this.rdo_DuctilityEditYes.Text = "Yes";
             this.rdo_DuctilityEditYes.UseVisualStyleBackColor = true;
+            this.rdo_DuctilityEditYes.Click += new EventHandler(this.rdo_DuctilityEditYes_Click);
             // 
             // rdo_DuctilityEditNo
             // 

@@ -14,6 +14,11 @@ namespace NorreLia.UserInterface
 
 		private GroupBoxWizard grb;
 
+		public DuctilitySubject9()
+		{
+			InitializeComponent();
+		}
+
 		public override bool OnChecked()
 		{
 			bool onChecked;

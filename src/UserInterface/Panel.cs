@@ -14,6 +14,8 @@ namespace NorreLia.UserInterface
             LoadCustomizations(this);
         }
 
+        partial void LoadCustomizations(Panel panel);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void InitializeComponent()
         {

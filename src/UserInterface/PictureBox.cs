@@ -13,6 +13,8 @@ namespace NorreLia.UserInterface
             LoadCustomizations(this);
         }
 
+        partial void LoadCustomizations(PictureBox pictureBox);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void InitializeComponent()
         {

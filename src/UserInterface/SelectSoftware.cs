@@ -19,6 +19,11 @@ namespace NorreLia.UserInterface
         private CheckBox chk_HaveFrame;
         private GroupBoxWizard grb;
 
+        public SelectSoftware()
+        {
+            InitializeComponent();
+        }
+
         public override void OnStart()
         {
             base.OnStart();
@@ -30,10 +35,10 @@ namespace NorreLia.UserInterface
             UserInterfaceExtention.Add(cmb_FloorSlab.Values, new object[] { "Etabs", "Cross Section", "Detailed-Section" });
             UserInterfaceExtention.Add(cmb_Foundation.Values, new object[] { "Etabs", "Cross Section", "Detailed-Section" });
 
-            Binder.Bind(cmb_Frame, "Foundation", chk_HaveFrame, "Checked");
-            Binder.Bind(cmb_ShearWall, "Foundation", chk_HaveShearWall, "Checked");
-            Binder.Bind(cmb_FloorSlab, "Foundation", chk_HaveFloorSlab, "Checked");
-            Binder.Bind(cmb_Foundation, "Foundation", chk_HaveFoundation, "Checked");
+            Binder.Bind(cmb_Frame, "Enabled", chk_HaveFrame, "Checked");
+            Binder.Bind(cmb_ShearWall, "Enabled", chk_HaveShearWall, "Checked");
+            Binder.Bind(cmb_FloorSlab, "Enabled", chk_HaveFloorSlab, "Checked");
+            Binder.Bind(cmb_Foundation, "Enabled", chk_HaveFoundation, "Checked");
 
             Binder.Bind(new ValueChangedEventHandler(yn), new IControl[] { chk_HaveFrame, chk_HaveShearWall, chk_HaveFloorSlab, chk_HaveFoundation });
         }

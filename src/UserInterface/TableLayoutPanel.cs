@@ -16,6 +16,8 @@ namespace NorreLia.UserInterface
             LoadCustomizations(this);
         }
 
+        partial void LoadCustomizations(TableLayoutPanel tableLayoutPanel);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void InitializeComponent()
         {

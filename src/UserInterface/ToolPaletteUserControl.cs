@@ -8,6 +8,8 @@ namespace NorreLia.UserInterface
 
         public ToolPaletteUserControl()
         {
+            ToolPalette = new ToolPalette();
+            Controls.Add(ToolPalette);
         }
 
         #region Public Properties

@@ -9,6 +9,11 @@ namespace NorreLia.UserInterface
     /// </summary>
     public class View : Form
     {
+        public View()
+        {
+            InitializeComponent();
+        }
+
         private void InitializeComponent()
         {
             this.DataGrid = new NorreLia.UserInterface.DataGrid();

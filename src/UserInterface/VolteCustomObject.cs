@@ -12,6 +12,8 @@ namespace NorreLia.UserInterface
             this.Create(this);
         }
 
+        partial void Create(Foo foo);
+
         /// <summary>
         /// DefaultValue does not assign "S"; it only tells the property grid which value is the
         /// default, so the grid shows "S" unbolded and Reset returns to it.
@@ -37,6 +39,8 @@ namespace NorreLia.UserInterface
 
             this.Create(this);
         }
+
+        partial void Create(Goo goo);
 
 
         [Category("Drawing")]
