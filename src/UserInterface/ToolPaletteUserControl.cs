@@ -18,8 +18,7 @@ namespace NorreLia.UserInterface
         public ToolPalette ToolPalette
         {
             get { return m_ToolPalette; }
-            // Only code in this assembly can assign the palette; until then the getter returns
-            // null.
+            // Only code in this assembly can assign the palette; the constructor makes it.
             internal set { m_ToolPalette = value; }
         }
     }

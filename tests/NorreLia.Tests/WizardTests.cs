@@ -15,13 +15,17 @@ namespace NorreLia.Tests
 {
     public class WizardTests
     {
-        /// <summary>Opens a wizard at page T and hands it to the steps; Cancel ends it unless they did.</summary>
-        private static DialogResult Open<T>(Action<Wizard> steps, params Action<Form>[] boxes) where T : WizardPage
+        /// <summary>Opens a wizard at the page that the key names and hands it to the steps; Cancel ends it unless they did.</summary>
+        private static DialogResult Open(string page, Action<Wizard> steps, params Action<Form>[] boxes)
         {
             var result = DialogResult.None;
-            using (var wizard = new Wizard(StartupPages.Get<T>()))
-                Dialogs.Run(() => result = wizard.ShowDialog(),
-                    new Action<Form>[] { form => { steps(wizard); if (wizard.DialogResult == DialogResult.None) wizard.DialogResult = DialogResult.Cancel; } }.Concat(boxes).ToArray());
+            using (var wizard = new Wizard(page))
+                Dialogs.Run(() => result = wizard.ShowDialog(), new Action<Form>[] { form =>
+                {
+                    steps(wizard);
+                    if (wizard.DialogResult == DialogResult.None)
+                        wizard.DialogResult = DialogResult.Cancel;
+                } }.Concat(boxes).ToArray());
             return result;
         }
 
@@ -58,7 +62,7 @@ namespace NorreLia.Tests
         public void Wizard_WalksEveryPageFromSelectSoftwareToTheEnd()
         {
             var shown = new List<string>();
-            var result = Open<SelectSoftware>(wizard =>
+            var result = Open(StartupPages.Get<SelectSoftware>(), wizard =>
             {
                 wizard.PageChanged += (s, e) => shown.Add(e.NewPage.GetType().Name);
                 wizard.Page.Field<CheckBox>("chk_HaveFloorSlab").Value = true;
@@ -87,37 +91,34 @@ namespace NorreLia.Tests
 
         public static IEnumerable<object[]> ChoicePages()
         {
-            yield return new object[] { typeof(DuctilitySubject9), "Select The Discreaptions.", null, null };
-            yield return new object[] { typeof(DuctilityEdit), Resources.kStructuralMemberHaveBadDetailing, "rdo_DuctilityEdit", typeof(Detailing) };
-            yield return new object[] { typeof(ColumnDetailingStyles), "#14202", "rdo_EditColumnDraftingStyles", typeof(ColumnDetailing) };
+            yield return new object[] { StartupPages.Get<DuctilitySubject9>(), "Select The Discreaptions.", null, null };
+            yield return new object[] { StartupPages.Get<DuctilityEdit>(), Resources.kStructuralMemberHaveBadDetailing, "rdo_DuctilityEdit", typeof(Detailing) };
+            yield return new object[] { StartupPages.Get<ColumnDetailingStyles>(), "#14202", "rdo_EditColumnDraftingStyles", typeof(ColumnDetailing) };
         }
 
         [Theory]
         [MemberData(nameof(ChoicePages))]
-        public void ChoicePage_WarnsWithNoChoice_AndYesAsksToConfirm(Type page, string warning, string radios, Type next)
+        public void ChoicePage_WarnsWithNoChoice_AndYesAsksToConfirm(string page, string warning, string radios, Type next)
         {
             var said = new List<string>();
             var answers = new List<Action<Form>> { Dialogs.Answer(said) };
             if (radios != null)
                 answers.AddRange(new[] { Dialogs.Answer(said, DialogResult.Cancel), Dialogs.Answer(said, DialogResult.OK) });
-            var start = typeof(StartupPages).GetMethod("Get").MakeGenericMethod(page).Invoke(null, null);
-            using (var wizard = new Wizard((string)start))
-                Dialogs.Run(() => wizard.ShowDialog(), new Action<Form>[] { form =>
+            Open(page, wizard =>
+            {
+                var shown = wizard.Page;
+                wizard.GoNext();
+                Assert.Same(shown, wizard.Page);
+                if (radios != null)
                 {
-                    var shown = wizard.Page;
-                    wizard.GoNext();
+                    var yes = shown.Field<RadioButton>(radios + "Yes");
+                    yes.PerformClick();
+                    Assert.True(shown.Field<RadioButton>(radios + "No").Value);
                     Assert.Same(shown, wizard.Page);
-                    if (radios != null)
-                    {
-                        var yes = shown.Field<RadioButton>(radios + "Yes");
-                        yes.PerformClick();
-                        Assert.True(shown.Field<RadioButton>(radios + "No").Value);
-                        Assert.Same(shown, wizard.Page);
-                        yes.PerformClick();
-                        Assert.IsType(next, wizard.Page);
-                    }
-                    wizard.DialogResult = DialogResult.Cancel;
-                } }.Concat(answers).ToArray());
+                    yes.PerformClick();
+                    Assert.IsType(next, wizard.Page);
+                }
+            }, answers.ToArray());
             Assert.False(string.IsNullOrEmpty(said[0]));
             Assert.Equal(warning, said[0]);
             Assert.Equal(radios == null ? 1 : 3, said.Count);
@@ -128,7 +129,7 @@ namespace NorreLia.Tests
         {
             var said = new List<string>();
             string model = Path.GetTempFileName(), text = Path.GetTempFileName();
-            Open<DetailFrameFiles>(wizard =>
+            Open(StartupPages.Get<DetailFrameFiles>(), wizard =>
             {
                 var page = wizard.Page;
                 wizard.GoNext();
@@ -141,6 +142,8 @@ namespace NorreLia.Tests
                 Assert.IsType<GeometryAmender>(wizard.Page);
             }, Dialogs.Answer(said), Pick(model, "ETABS File (*.e2k)"), Dialogs.Answer(said), Pick(text, "Text File (*.txt)"));
             Assert.Equal(new[] { "Model File must not be empty.", "Load / Mass must not be empty." }, said);
+            File.Delete(model);
+            File.Delete(text);
         }
 
         /// <summary>Types the file into Mono's open dialog and presses Open, after checking the dialog's filter.</summary>
