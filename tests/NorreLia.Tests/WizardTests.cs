@@ -128,10 +128,15 @@ namespace NorreLia.Tests
         public void DetailFrameFiles_NeedsBothFiles_PickedWithTheBrowseButtons()
         {
             var said = new List<string>();
-            string model = Path.GetTempFileName(), text = Path.GetTempFileName();
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string model = Path.Combine(folder, "model.e2k"), text = Path.Combine(folder, "text.txt");
+            File.WriteAllText(model, "");
+            File.WriteAllText(text, "");
             Open(StartupPages.Get<DetailFrameFiles>(), wizard =>
             {
                 var page = wizard.Page;
+                page.Field<BrowseBox>("brx_DetailFrameModelFile").OpenDialog.InitialDirectory = folder;
+                page.Field<BrowseBox>("brx_DetalFrameTextFile").OpenDialog.InitialDirectory = folder;
                 wizard.GoNext();
                 Button(page.Field<BrowseBox>("brx_DetailFrameModelFile"), "...").PerformClick();
                 Assert.Equal(model, page.Field<BrowseBox>("brx_DetailFrameModelFile").Value);
@@ -142,8 +147,7 @@ namespace NorreLia.Tests
                 Assert.IsType<GeometryAmender>(wizard.Page);
             }, Dialogs.Answer(said), Pick(model, "ETABS File (*.e2k)"), Dialogs.Answer(said), Pick(text, "Text File (*.txt)"));
             Assert.Equal(new[] { "Model File must not be empty.", "Load / Mass must not be empty." }, said);
-            File.Delete(model);
-            File.Delete(text);
+            Directory.Delete(folder, true);
         }
 
         /// <summary>Types the file into Mono's open dialog and presses Open, after checking the dialog's filter.</summary>
