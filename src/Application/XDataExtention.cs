@@ -133,7 +133,9 @@ namespace NorreLia.Application
             database.RegApps[(string)key] = new RegApp();
 
             // Задаем имеющиеся типизированные значения XDATA объекта.
-            DatabaseServices.TypedValue[] types = objDb.XData != null ? objDb.XData.AsArray() : new DatabaseServices.TypedValue[0];
+            DatabaseServices.ResultBuffer xData = objDb.XData;
+            DatabaseServices.TypedValue[] types = xData != null ? xData.AsArray() : new DatabaseServices.TypedValue[0];
+            xData?.Dispose();
 
             // Преоброзуем в типизированные значения.
             resultBuffer = new DatabaseServices.ResultBuffer(types);
@@ -156,6 +158,7 @@ namespace NorreLia.Application
 
             // Задаем свойству базы данных объекта значения из результирующего буфера 
             objDb.XData = resultBuffer;
+            resultBuffer.Dispose();
         }
 
         /// <summary>
@@ -171,9 +174,11 @@ namespace NorreLia.Application
             // Задаем объект автокада.
             DatabaseServices.DBObject objDb = source.DBObject.Refrence;
             // With no XData the dictionary is returned empty rather than null.
-            if (objDb.XData != null)
+            DatabaseServices.ResultBuffer xData = objDb.XData;
+            if (xData != null)
             {
-                DatabaseServices.TypedValue[] types = objDb.XData.AsArray();
+                DatabaseServices.TypedValue[] types = xData.AsArray();
+                xData.Dispose();
                 // Задаем словарь значениями из полученных данных XDATA объекта.
                 output = types.ToDictionary(source.DBObject.Database);
             }
@@ -240,6 +245,7 @@ namespace NorreLia.Application
             // The buffer from GetXDataForApplication starts with this key's 1001 entry, so the
             // lookup finds it.
             var values = resultBuffer.AsArray().ToDictionary(database)[(string)key];
+            resultBuffer.Dispose();
             // A group with one value is returned as that value, and larger groups as an object[].
             // For example, [5] gives 5, and [5, 7] gives the array.
             return values.Length == 1 ? values[0] : values;
