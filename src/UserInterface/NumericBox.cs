@@ -18,7 +18,7 @@ namespace NorreLia.UserInterface
 
         #region "ControlProperties"
 
-        [DefaultValue(true)]
+        [DefaultValue(false)]
         public bool AllowNegative
         {
             get

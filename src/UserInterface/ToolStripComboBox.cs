@@ -82,9 +82,9 @@ namespace NorreLia.UserInterface
                     continue;
                 }
 
-                // This is the NorreLia combo box, not the Windows Forms one, so only stretchable
-                // combos share space; a plain System combo is charged its full width.
-                if (item is ToolStripComboBox)
+                // Only stretching NorreLia combos share space; a plain System combo or one that
+                // doesn't stretch is charged its full width.
+                if (item is ToolStripComboBox combo && combo.Strech)
                 {
                     // The loop also reaches this item, so the count includes itself and its own
                     // margin is taken off here.

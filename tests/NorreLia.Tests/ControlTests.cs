@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
@@ -41,6 +42,7 @@ namespace NorreLia.Tests
             Assert.False(box.Lets('a') || box.Lets(separator) || box.Lets(minus));
 
             box = new LengthBox(true) { AllowNegative = true };
+            Assert.True(TypeDescriptor.GetProperties(box)["AllowNegative"].ShouldSerializeValue(box));
             Assert.True(box.Lets(separator) && box.Lets(minus));
             box.Text = "1" + separator + "5";
             box.SelectionStart = 1;
@@ -67,14 +69,16 @@ namespace NorreLia.Tests
                 var palette = control.ToolPalette;
                 var button = new ToolStripButton { AutoSize = false, Width = 100, Text = "Layer" };
                 var combos = new[] { new ToolStripComboBox { Strech = true }, new ToolStripComboBox { Strech = true } };
+                var fixedCombo = new ToolStripComboBox();
                 palette.Items.Add(button);
                 palette.Items.AddRange(combos);
+                palette.Items.Add(fixedCombo);
                 form.Controls.Add(control);
                 form.Show();
                 Assert.Contains(palette, control.Controls.Cast<Control>());
                 Assert.True(palette.Visible);
 
-                int free = palette.DisplayRectangle.Width - button.Width - button.Margin.Horizontal - combos.Sum(c => c.Margin.Horizontal);
+                int free = palette.DisplayRectangle.Width - new ToolStripItem[] { button, fixedCombo }.Sum(i => i.Width + i.Margin.Horizontal) - combos.Sum(c => c.Margin.Horizontal);
                 Assert.All(combos, c => Assert.Equal(free / 2, c.Width));
 
                 form.ClientSize = new Size(150, 100);

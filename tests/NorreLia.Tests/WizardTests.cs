@@ -45,7 +45,7 @@ namespace NorreLia.Tests
                     Assert.Same(page, wizard.Page);
 
                     page.Field<CheckBox>("chk_HaveFrame").Value = true;
-                    Assert.True(frame.Enabled);
+                    Assert.True(frame.Enabled && !page.Field<ComboBox>("cmb_Foundation").Enabled);
                     wizard.GoNext();
                     Assert.Same(page, wizard.Page);
 
