@@ -12,9 +12,12 @@ namespace NorreLia.Application
         /// <summary>
         /// Makes a new record holding the values as text entries.
         /// </summary>
-        public Xrecord(object[] values)
-            : base(new ACAD.Xrecord { Data = new ResultBuffer(values.Select(v => new TypedValue((int)DxfCode.Text, v)).ToArray()) })
+        public Xrecord(object[] values) : base(new ACAD.Xrecord())
         {
+            using (var data = new ResultBuffer(values.Select(v => new TypedValue((int)DxfCode.Text, v)).ToArray()))
+            {
+                Refrence.Data = data;
+            }
         }
 
         internal Xrecord(ACAD.Xrecord refrence) : base(refrence)
@@ -28,7 +31,13 @@ namespace NorreLia.Application
         /// </summary>
         public object[] Data
         {
-            get { return Refrence.Data.AsArray().Select(v => v.Value).ToArray(); }
+            get
+            {
+                using (ResultBuffer data = Refrence.Data)
+                {
+                    return data.AsArray().Select(v => v.Value).ToArray();
+                }
+            }
         }
     }
 }

@@ -211,7 +211,14 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
     public class Xrecord : DBObject
     {
-        public ResultBuffer Data { get; set; }
+        private TypedValue[] data;
+
+        /// <summary>The record's values: each read gives a new buffer, and a write copies the values.</summary>
+        public ResultBuffer Data
+        {
+            get => data == null ? null : new ResultBuffer(data);
+            set => data = value?.AsArray();
+        }
     }
 
     /// <summary>A symbol table: its records by name; a name may be held once.</summary>
