@@ -20,7 +20,6 @@ namespace NorreLia.Application
         /// <summary>
         /// The table of the given drawing.
         /// </summary>
-
         internal RegApps(Database database) : base(database)
         {
         }
