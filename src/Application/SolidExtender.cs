@@ -3,27 +3,6 @@ using System.Linq;
 
 namespace NorreLia.Application
 {
-
-    /// <exclude/>
-    public class MassProperties
-    {
-        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        Autodesk.AutoCAD.DatabaseServices.Solid3dMassProperties reference;
-
-        internal MassProperties(Autodesk.AutoCAD.DatabaseServices.Solid3dMassProperties refrence)
-        {
-            Refrence = refrence;
-        }
-
-        internal Autodesk.AutoCAD.DatabaseServices.Solid3dMassProperties Refrence
-        {
-            get { return reference; }
-            set { reference = value; }
-        }
-
-        public double Volume { get { return Refrence.Volume; } }
-    }
-
     public static class SolidExtender
     {
 
@@ -62,7 +41,7 @@ namespace NorreLia.Application
 
         public static Solid Booliean(this IEnumerable<Solid> source, BooleanAction opration)
         {
-            return Booliean(source, opration, (Progress)null);
+            return Booliean(source, opration, null);
         }
     }
 }
