@@ -2,9 +2,9 @@ namespace NorreLia.UserInterface
 {
     using System.ComponentModel;
 
-    public partial class Foo
+    public partial class DrawingColorAndLayer
     {
-        public Foo()
+        public DrawingColorAndLayer()
         {
             // Global settings are created before Create(this) runs.
             DllBurgerLibrary.Internal.Module.CreateGlobalSettings();
@@ -12,7 +12,7 @@ namespace NorreLia.UserInterface
             this.Create(this);
         }
 
-        partial void Create(Foo foo);
+        partial void Create(DrawingColorAndLayer drawingColorAndLayer);
 
         /// <summary>
         /// DefaultValue does not assign "S"; it only tells the property grid which value is the
@@ -30,9 +30,9 @@ namespace NorreLia.UserInterface
 
     }
 
-    public partial class Goo
+    public partial class DrawingColor
     {
-        public Goo()
+        public DrawingColor()
         {
             DllBurgerLibrary.Internal.Module.CreateGlobalSettings();
 
@@ -40,7 +40,7 @@ namespace NorreLia.UserInterface
             this.Create(this);
         }
 
-        partial void Create(Goo goo);
+        partial void Create(DrawingColor drawingColor);
 
 
         [Category("Drawing")]

@@ -131,14 +131,14 @@ namespace NorreLia.Tests
         }
 
         [Fact]
-        public void FooAndGoo_ShowTheirPropertiesUnderDrawing()
+        public void DrawingPropertyObjects_ShowTheirPropertiesUnderDrawing()
         {
             using (var form = new Form())
             {
                 var grid = new PropertyGrid { Dock = DockStyle.Fill };
                 form.Controls.Add(grid);
                 form.Show();
-                foreach (var shown in new[] { new { Item = (object)new Foo(), Names = new[] { "Color", "Layer" } }, new { Item = (object)new Goo(), Names = new[] { "Color" } } })
+                foreach (var shown in new[] { new { Item = (object)new DrawingColorAndLayer(), Names = new[] { "Color", "Layer" } }, new { Item = (object)new DrawingColor(), Names = new[] { "Color" } } })
                 {
                     grid.SelectedObject = shown.Item;
                     GridItem root = grid.SelectedGridItem;
