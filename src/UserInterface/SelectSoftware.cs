@@ -40,7 +40,7 @@ namespace NorreLia.UserInterface
             Binder.Bind(cmb_FloorSlab, "Enabled", chk_HaveFloorSlab, "Checked");
             Binder.Bind(cmb_Foundation, "Enabled", chk_HaveFoundation, "Checked");
 
-            Binder.Bind(new ValueChangedEventHandler(yn), new IControl[] { chk_HaveFrame, chk_HaveShearWall, chk_HaveFloorSlab, chk_HaveFoundation });
+            Binder.Bind(new ValueChangedEventHandler(chk_HaveParts_ValueChanged), new IControl[] { chk_HaveFrame, chk_HaveShearWall, chk_HaveFloorSlab, chk_HaveFoundation });
         }
 
         public override bool OnChecked()
@@ -213,7 +213,7 @@ namespace NorreLia.UserInterface
         /// A ticked part must have a source, so its combo stops accepting an empty value; unticking
         /// lets it be empty again. Runs on every change of any of the four boxes.
         /// </summary>
-        private void yn(object sender, ValueChangedArgs e)
+        private void chk_HaveParts_ValueChanged(object sender, ValueChangedArgs e)
         {
             cmb_Frame.AllowNull = !chk_HaveFrame.Checked;
             cmb_ShearWall.AllowNull = !chk_HaveShearWall.Checked;
