@@ -39,12 +39,12 @@ namespace NorreLia.Application.Miscellaneous.ConcreteVolume
 
             // The section hangs below the path: x spans -Width/2 to Width/2 and y spans -Height to
             // 0, so the path runs along the top edge.
-            Point startTemp = new Point(-Width / 2, -Height);
-            Point endTemp = new Point(-Width / 2, 0);
-            Point startTemp2 = new Point(Width / 2, 0);
-            Point endTemp2 = new Point(Width / 2, -Height);
+            Point bottomLeft = new Point(-Width / 2, -Height);
+            Point topLeft = new Point(-Width / 2, 0);
+            Point topRight = new Point(Width / 2, 0);
+            Point bottomRight = new Point(Width / 2, -Height);
 
-            Polyline tempPolyline = new Polyline(new[] { startTemp, endTemp, startTemp2, endTemp2 });
+            Polyline tempPolyline = new Polyline(new[] { bottomLeft, topLeft, topRight, bottomRight });
             Region tempRegion = tempPolyline.ToRegion();
 
             Vector startPathVector = Path.GetVector();
@@ -61,9 +61,8 @@ namespace NorreLia.Application.Miscellaneous.ConcreteVolume
             double angle2 = regionVector.AngleTo(startPathVector);
             tempRegion.Rotate(angle2, rotateVector);
 
-            Point endPointTemp = Path.StartPoint;
             // Moves the section from the origin to the path start, where the extrusion begins.
-            tempRegion.Move(endPointTemp.GetVector());
+            tempRegion.Move(Path.StartPoint.GetVector());
             result.Extrude(tempRegion, Path);
             polylinePlane.Dispose();
             plane.Dispose();
