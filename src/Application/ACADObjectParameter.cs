@@ -16,8 +16,7 @@ namespace NorreLia.Application
         {
             get
             {
-                DBObject obj = base[key];
-                return obj as DBDictionary;
+                return base[key] as DBDictionary;
             }
             set { base[key] = value; }
         }
@@ -41,7 +40,7 @@ namespace NorreLia.Application
                     // The group is created once and cached, so later reads skip the lookup; if the
                     // group is erased from the drawing afterwards, this cached wrapper is still
                     // returned.
-                    _Parameters = new ParametersDictionary(this[Saze90.NorreLia].Refrence as Autodesk.AutoCAD.DatabaseServices.DBDictionary);
+                    _Parameters = new ParametersDictionary(this[Saze90.NorreLia].Refrence);
                 }
                 return _Parameters;
             }
@@ -62,7 +61,7 @@ namespace NorreLia.Application
             {
                 // A missing name, or an entry that is not a record, returns null.
                 string result = null;
-                Xrecord xrecord = (base[key] as Xrecord);
+                Xrecord xrecord = base[key] as Xrecord;
                 if (xrecord != null)
                 {
                     // Only the first value of the record is read; any further values are ignored.

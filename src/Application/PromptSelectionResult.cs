@@ -44,7 +44,7 @@ namespace NorreLia.Application
             
             Database db = (Database)Result.Editor.Document.Database;
 
-            ObjectId[] ids = (ObjectId[])this.Refrence.GetObjectIds();
+            ObjectId[] ids = this.Refrence.GetObjectIds();
 
             // ObjectIdsToDBObjects is not a built-in Database method, so this relies on an
             // extension method in scope.
@@ -105,9 +105,8 @@ namespace NorreLia.Application
         public static SelectionFilter ByXData(string xdata)
         {
             TypedValue[] typedValues = new TypedValue[1] { new TypedValue((int)DxfCode.ExtendedDataRegAppName, xdata ) };
-            SelectionFilter cadSelectionFilter = new SelectionFilter() { Refrence = new Autodesk.AutoCAD.EditorInput.SelectionFilter(typedValues) };
 
-            return cadSelectionFilter;
+            return new SelectionFilter() { Refrence = new Autodesk.AutoCAD.EditorInput.SelectionFilter(typedValues) };
         }
 
 
@@ -120,9 +119,7 @@ namespace NorreLia.Application
             // Matches objects whose layer name equals the given string.
             typedValues[0] = new TypedValue((int)DxfCode.LayerName, layer);
 
-            Autodesk.AutoCAD.EditorInput.SelectionFilter selectionFilter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(typedValues);
-
-            return new SelectionFilter() { Refrence = selectionFilter };
+            return new SelectionFilter() { Refrence = new Autodesk.AutoCAD.EditorInput.SelectionFilter(typedValues) };
         }
 
         #endregion

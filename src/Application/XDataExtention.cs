@@ -66,12 +66,9 @@ namespace NorreLia.Application
             DatabaseServices.TypedValue value;
             // The type is compared exactly, so a subclass of Handle is not caught here and ends up
             // stored as text. Item must not be null, because GetType is called on it.
-            bool hn = item.GetType() == typeof(Handle);
-
-            if (hn)
+            if (item.GetType() == typeof(Handle))
             {
-                Handle hnL = item as Handle;
-                value = new DatabaseServices.TypedValue(1005, hnL.Refrence);
+                value = new DatabaseServices.TypedValue(1005, ((Handle)item).Refrence);
             }
             else
             {
@@ -236,11 +233,10 @@ namespace NorreLia.Application
             // Задаем базу данных объекта.
             Database database = dBObject.Database;
 
-            // Задаем промежуточный буфер.
-            DatabaseServices.ResultBuffer resultBuffer = null;
             DatabaseServices.DBObject objDb = dBObject.Refrence;
-            // Null here means the object carries no XData for this application.
-            resultBuffer = objDb.GetXDataForApplication((string)key);
+            // Задаем промежуточный буфер. Null here means the object carries no XData for this
+            // application.
+            DatabaseServices.ResultBuffer resultBuffer = objDb.GetXDataForApplication((string)key);
             if (resultBuffer == null) return null;
             // The buffer from GetXDataForApplication starts with this key's 1001 entry, so the
             // lookup finds it.

@@ -20,7 +20,7 @@ namespace NorreLia.Data
             // Inherited attributes are skipped; only those declared on the field count.
             StringValue[] attrs = fi.GetCustomAttributes(typeof(StringValue),
               false) as StringValue[];
-            if (attrs.Length > 0 == true)
+            if (attrs.Length > 0)
             {
                 output = attrs[0].Value;
             }

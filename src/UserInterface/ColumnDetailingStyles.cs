@@ -37,8 +37,7 @@ namespace NorreLia.UserInterface
             DialogResult result = MessageBox.Question(
                 yMs8kGHnxK8u8PsnAJ.D75ygOBQH(12786),
                 MessageBoxButtons.OKCancel);
-            bool ans = (result == DialogResult.OK);
-            if (ans)
+            if (result == DialogResult.OK)
             {
                 // Confirming Yes leaves the page at once, without waiting for Next.
                 this.Wizard.GoNext();
@@ -48,7 +47,6 @@ namespace NorreLia.UserInterface
                 // Cancelling puts the answer back to No, so the page still holds a valid choice
                 // and OnChecked lets it pass.
                 rdo_EditColumnDraftingStylesNo.Value = true;
-                return;
             }
         }
     }

@@ -19,9 +19,8 @@ namespace NorreLia.UserInterface
         {
             get
             {
-                // The cast relies on StartupPages.Get returning a page key that converts to
-                // string; the wizard moves from this page to the geometry correction page.
-                return (string)StartupPages.Get<GeometryAmender>();
+                // The wizard moves from this page to the geometry correction page.
+                return StartupPages.Get<GeometryAmender>();
                 
             }
         }

@@ -41,8 +41,7 @@ namespace NorreLia.UserInterface
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void rdo_DuctilityEditYes_Click(object sender, EventArgs e)
         {
-            DialogResult result;
-            if ((result = MessageBox.Question(Resources.kAcceptDuctilityMemberListNO, MessageBoxButtons.OKCancel)) == DialogResult.OK)
+            if (MessageBox.Question(Resources.kAcceptDuctilityMemberListNO, MessageBoxButtons.OKCancel) == DialogResult.OK)
             {
                 // Accepting "Yes" moves straight on without waiting for the user to press Next.
                 this.Wizard.GoNext();

@@ -21,18 +21,16 @@ namespace NorreLia.UserInterface
 
 		public override bool OnChecked()
 		{
-			bool onChecked;
 			// Value is read instead of Checked because both buttons allow null.
-			bool checked1 = this.rdo_DuctilitySubject9High.Value || this.rdo_DuctilitySubject9Medium.Value;
-			if (!checked1)
+			bool chosen = this.rdo_DuctilitySubject9High.Value || this.rdo_DuctilitySubject9Medium.Value;
+			if (!chosen)
 			{
 				MessageBox.Warning("Select The Discreaptions.");
 			}
 
             // base.OnChecked runs only when a level is picked, so an empty choice stops the wizard
             // here.
-            onChecked = (!checked1 ? false : base.OnChecked());
-			return onChecked;
+            return chosen && base.OnChecked();
 		}
         public override string Next
 		{

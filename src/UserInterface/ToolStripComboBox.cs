@@ -47,7 +47,7 @@ namespace NorreLia.UserInterface
             // Is the item on the overflow or is the parent toolstrip vertical? Then keep the default size.
             //
             bool bHuggingEdge = IsOnOverflow ||
-                                (((ToolStrip)Owner).Orientation == Orientation.Vertical);
+                                (Owner.Orientation == Orientation.Vertical);
 
             if (bHuggingEdge)
             {
@@ -55,13 +55,13 @@ namespace NorreLia.UserInterface
                 return this.DefaultSize;
             }
 
-            Rectangle displayRect = ((Control)Owner).DisplayRectangle;
+            Rectangle displayRect = Owner.DisplayRectangle;
             int itemWidth = displayRect.Width;
 
             //
             // Get the overflow button as well as its size. We want to know on how much space we have to play with
             //
-            ToolStripItem overflowButton = ((ToolStrip)Owner).OverflowButton;
+            ToolStripItem overflowButton = Owner.OverflowButton;
             if (overflowButton.Visible)
             {
                 itemWidth -= overflowButton.Width;
@@ -75,7 +75,7 @@ namespace NorreLia.UserInterface
             //
             int cShareableItems = 0;
 
-            foreach (ToolStripItem item in ((ToolStrip)Owner).Items)
+            foreach (ToolStripItem item in Owner.Items)
             {
                 if (item.IsOnOverflow)
                 {

@@ -10,17 +10,14 @@ namespace NorreLia.Data.XML
         /// </summary>
         public static string Serialize(this object obj)
         {
-            string retVal;
             using (MemoryStream memoryStream = new MemoryStream())
             {
                 // Serializes by the runtime type, so derived instances keep their own members.
                 XmlSerializer xml = new XmlSerializer(obj.GetType());
                 xml.Serialize(memoryStream, obj);
-                // Bytes are read out before the stream is disposed; GetString is an extension not
-                // shown here.
-                retVal = memoryStream.ToArray().GetString();
+                // Bytes are read out before the stream is disposed.
+                return memoryStream.ToArray().GetString();
             }
-            return retVal;
         }
     }
 }
