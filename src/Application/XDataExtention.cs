@@ -138,7 +138,7 @@ namespace NorreLia.Application
             resultBuffer = new DatabaseServices.ResultBuffer(types);
 
             // Добавляем ключ XDATA.
-            resultBuffer.Add(new DatabaseServices.TypedValue(1001, key));
+            resultBuffer.Add(new DatabaseServices.TypedValue((int)DxfCode.ExtendedDataRegAppName, key));
 
             // Добавляем типизированные значения XDATA в буфер.
             using (IEnumerator<object> enumerator = objects.GetEnumerator())
@@ -199,7 +199,7 @@ namespace NorreLia.Application
             {
                 // A 1001 entry closes the group before it and starts a new one. For example, 1001
                 // A, 1000 x, 1001 B, 1070 5 gives {A:[x], B:[5]}.
-                if (item.TypeCode == 1001)
+                if (item.TypeCode == (short)DxfCode.ExtendedDataRegAppName)
                 {
                     if (key != string.Empty)
                     {
@@ -210,7 +210,7 @@ namespace NorreLia.Application
                     }
                     key = item.Value.ToString();
                 }
-                if (item.TypeCode != 1001)
+                if (item.TypeCode != (short)DxfCode.ExtendedDataRegAppName)
                 {
                     object typedObject = item.ToXDataObject(database);
                     value.Add(typedObject);

@@ -72,7 +72,7 @@ namespace NorreLia.UserInterface
                 return;
 
             // Backspace passes through so typed input can still be deleted.
-            if (e.KeyChar == (char)8)
+            if (e.KeyChar == (char)Keys.Back)
                 return;
 
             // Any other character is swallowed.

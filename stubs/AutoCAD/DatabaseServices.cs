@@ -97,9 +97,9 @@ namespace Autodesk.AutoCAD.DatabaseServices
             {
                 string app = null;
                 var values = new List<TypedValue>();
-                foreach (TypedValue item in value.AsArray().Concat(new[] { new TypedValue(1001, null) }))
+                foreach (TypedValue item in value.AsArray().Concat(new[] { new TypedValue((int)DxfCode.ExtendedDataRegAppName, null) }))
                 {
-                    if (item.TypeCode != 1001)
+                    if (item.TypeCode != (short)DxfCode.ExtendedDataRegAppName)
                     {
                         values.Add(item);
                         continue;
@@ -128,7 +128,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
         private static void AddGroup(ResultBuffer buffer, KeyValuePair<string, TypedValue[]> group)
         {
-            buffer.Add(new TypedValue(1001, group.Key));
+            buffer.Add(new TypedValue((int)DxfCode.ExtendedDataRegAppName, group.Key));
             foreach (TypedValue value in group.Value) buffer.Add(value);
         }
     }
