@@ -21,6 +21,7 @@ namespace NorreLia.UserInterface
             // Only code in this assembly can assign the palette; the constructor makes it.
             internal set { m_ToolPalette = value; }
         }
+
+        #endregion
     }
 }
-#endregion
