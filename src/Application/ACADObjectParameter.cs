@@ -1,7 +1,3 @@
-using System.Collections.Generic;
-
-using Autodesk.AutoCAD.DatabaseServices;
-
 namespace NorreLia.Application
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using ACAD = Autodesk.AutoCAD.DatabaseServices;
 
 namespace NorreLia.Application
 {

@@ -1,4 +1,3 @@
-using Autodesk.AutoCAD.DatabaseServices;
 using System.Runtime.CompilerServices;
 
 namespace NorreLia.Application

@@ -1,7 +1,3 @@
-using NorreLia.Application; 
-using Autodesk.AutoCAD.DatabaseServices; 
-using Autodesk.AutoCAD.Geometry; 
-
 namespace NorreLia.Application
 {
     public class PolygonMesh : Entity

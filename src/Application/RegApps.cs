@@ -1,5 +1,3 @@
-using Autodesk.AutoCAD.DatabaseServices;
-
 namespace NorreLia.Application
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using Autodesk.AutoCAD.DatabaseServices;
 using System.Collections.Generic;
 using System.Drawing;
 

@@ -1,7 +1,3 @@
-using Autodesk.AutoCAD.ApplicationServices;
-using Autodesk.AutoCAD.Colors;
-using Autodesk.AutoCAD.DatabaseServices;
-using Autodesk.AutoCAD.Geometry;
 using System.Runtime.CompilerServices;
 
 namespace NorreLia.Application

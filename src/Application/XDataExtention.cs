@@ -1,9 +1,6 @@
 namespace NorreLia.Application
 {
-    using System;
-    using System.Collections;
     using System.Collections.Generic;
-    using System.Linq;
     using Autodesk.AutoCAD.DatabaseServices;
     using Autodesk.AutoCAD.Geometry;
     using NorreLia.Data;

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Windows.Forms;
 
 namespace NorreLia.UserInterface
 {

@@ -2,7 +2,6 @@ using X4vckRISblwYfhcLu1;
 namespace NorreLia.UserInterface
 {
     using System;
-    using System.Web;
     using System.Windows.Forms;
 
 

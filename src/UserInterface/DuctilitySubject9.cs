@@ -1,6 +1,3 @@
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace NorreLia.UserInterface
 {
 	internal class DuctilitySubject9 : WizardPage

@@ -1,11 +1,3 @@
-using System.Windows.Forms;
-
-using Autodesk.AutoCAD.ApplicationServices;
-using Autodesk.AutoCAD.DatabaseServices;
-using Autodesk.AutoCAD.Geometry;
-using Autodesk.AutoCAD.EditorInput;
-using Autodesk.AutoCAD.Runtime;
-
 namespace NorreLia.UserInterface
 {
    /// <summary>

@@ -1,12 +1,7 @@
 using System;
 using System.ComponentModel;
-using System.Windows.Forms;
 using System.Drawing.Design;
 using System.Runtime.CompilerServices;
-using System.Xml.Serialization;
-using System.Windows.Forms.Design;
-using System.Data.OleDb;
-using System.Data.SqlClient;
 
 namespace NorreLia.Application.Setting
 {

@@ -1,5 +1,3 @@
-using Autodesk.AutoCAD.DatabaseServices;
-using Autodesk.AutoCAD.Geometry;
 using System.Runtime.CompilerServices;
 
 namespace NorreLia.Application.Miscellaneous.ConcreteVolume
