@@ -93,7 +93,7 @@ namespace NorreLia.Application
 
             while (count < xdata.Length)
             {
-                typedValues.SetValue(new TypedValue((int)DxfCode.ExtendedDataRegAppName, xdata[count]), count);
+                typedValues[count] = new TypedValue((int)DxfCode.ExtendedDataRegAppName, xdata[count]);
                 count++;
             }
 

@@ -23,7 +23,7 @@ namespace NorreLia.Application
             // written again is stored as 1071. Any other code yields null, and the caller still
             // adds that null, which keeps each value at its position within its group.
             object outputValue = null;
-            switch ((int)typedValue.TypeCode)
+            switch (typedValue.TypeCode)
             {
                 case 1000:
                     outputValue = typedValue.Value.ToString();
