@@ -46,11 +46,8 @@ namespace NorreLia.Application
 
             ObjectId[] ids = this.Refrence.GetObjectIds();
 
-            // ObjectIdsToDBObjects is not a built-in Database method, so this relies on an
-            // extension method in scope.
-            DBObject[] result = db.ObjectIdsToDBObjects(ids);
-
-            return result;
+            // The add-in's Database wraps each object as the add-in's object of its kind.
+            return db.ObjectIdsToDBObjects(ids);
         }
 
         #endregion
